@@ -43,32 +43,32 @@ namespace KimaldiConnectorForm
 
         private void kimaldiControl_OnTrack(object sender, Kimaldi.BioNet.OnTrackEventHandler e)
         {
-           
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         private void kimaldiControl_NodeTimeOut(object sender, Kimaldi.BioNet.NodeTimeOutEventHandler e)
         {
-         
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         private void kimaldiControl_AnsInputUART(object sender, Kimaldi.BioNet.AnsInputUARTEventHandler e)
         {
-           
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         private void kimaldiControl_OnDigitalInput(object sender, Kimaldi.BioNet.OnDigitalInputEventHandler e)
         {
-         
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         private void kimaldiControl_TCPClose(object sender, System.EventArgs e)
         {
-           
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         private void kimaldiControl_AnsHotReset(object sender, Kimaldi.BioNet.AnsHotResetEventHandler e)
         {
-       
+            _kimaldiConnector.OnDeviceEvent(this, e);
         }
 
         protected override void Dispose(bool disposing)
@@ -83,7 +83,15 @@ namespace KimaldiConnectorForm
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KimaldiConnectorForm));
+            this.kimaldiControl = new Kimaldi.BioKSP();
             this.SuspendLayout();
+            this.kimaldiControl.OnTrack += this.kimaldiControl_OnTrack;
+            this.kimaldiControl.NodeTimeOut += this.kimaldiControl_NodeTimeOut;
+            this.kimaldiControl.AnsInputUART += this.kimaldiControl_AnsInputUART;
+            this.kimaldiControl.OnDigitalInput += this.kimaldiControl_OnDigitalInput;
+            this.kimaldiControl.TCPClose += this.kimaldiControl_TCPClose;
+            this.kimaldiControl.AnsHotReset += this.kimaldiControl_AnsHotReset;
+            this.Controls.Add(this.kimaldiControl);
             this.Name = "KimaldiConnectorForm";
             this.ResumeLayout(false);
         }
