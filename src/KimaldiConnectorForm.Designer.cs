@@ -82,7 +82,6 @@ namespace KimaldiConnectorForm
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(KimaldiConnectorForm));
             this.kimaldiControl = new Kimaldi.BioKSP();
             this.SuspendLayout();
             this.kimaldiControl.OnTrack += this.kimaldiControl_OnTrack;
