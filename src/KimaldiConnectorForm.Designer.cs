@@ -7,7 +7,8 @@ using Kimaldi;
 namespace KimaldiConnectorForm
 {
     public class KimaldiConnectorForm : Form
-    {  /// <summary>
+    {
+        /// <summary>
         /// KimaldiConnector 
         /// </summary>
         private KimaldiConnector _kimaldiConnector = null;
